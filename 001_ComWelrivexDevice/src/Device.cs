@@ -1,10 +1,6 @@
 using Com.Common;
-using Com.Welrivex.Db.Common;
-using Com.Welrivex.Db.Entities;
 using Com.Welrivex.Db.Services;
-using Com.Welrivex.DbServices.Services;
 using System.Collections.Concurrent;
-using Com.TcPlc;
 
 namespace Com.Welrivex.Device
 {

@@ -1,5 +1,3 @@
-using Com.TcPlc;
-
 namespace Com.Welrivex.Device
 {
     /// <summary>

@@ -161,15 +161,15 @@ namespace Com.Welrivex.Device
             TBmGtMainEntity gt=null;
             // The same MAIN_TOP items feed different devices depending on the configured system
             // position.
-            if (SysParam.SysPosition == EmSysPosition.MainTop)
+            if (SysParam.SysPosition == EmSysPosition.TOP)
             {
                 gt = DeviceManager.Instance.TopFhj.MainGt;
             }
-            else if (SysParam.SysPosition == EmSysPosition.MainTBm)
+            else if (SysParam.SysPosition == EmSysPosition.TBmFhj)
             {
                 gt = DeviceManager.Instance.TBmFhj.MainGt;
             }
-            // Positions other than MainTop and MainTBm have no target here, so these notifications
+            // Positions other than TOP and TBmFhj have no target here, so these notifications
             // are dropped.
             if (gt == null) { return; }
             switch (entity.Name)

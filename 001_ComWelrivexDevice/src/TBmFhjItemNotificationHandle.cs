@@ -1,5 +1,4 @@
 using Com.Common;
-using Com.Welrivex.Db.Service;
 using Com.TcPLC_UA;
 using System;
 

@@ -1164,7 +1164,7 @@ namespace Com.Welrivex.Device
                     ym.Status2.P48 = OpcUaHelper.DataValueConvert<int>(entity.Value);
                     break;
                 case "YM_ST_P49":
-                    ym.Status2.P48 = OpcUaHelper.DataValueConvert<int>(entity.Value);
+                    ym.Status2.P49 = OpcUaHelper.DataValueConvert<int>(entity.Value);
                     break;
                 case "YM_ST_P50":
                     ym.Status2.P50 = OpcUaHelper.DataValueConvert<int>(entity.Value);
