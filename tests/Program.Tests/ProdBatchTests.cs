@@ -27,8 +27,8 @@ namespace Program.Tests
             dm.InitOpClinet();
             dm.Batch.RefreshData();
             dm.WriteItemValue("ns=3;s=MAIN_DBQTY_P02", (short)5);
-            WaitFor(() => DbManager.Batch.GetByList().Single().CompleteQty == 5);
-            Assert.Equal(5, dm.Batch.CurBatch.CompleteQty);
+            WaitFor(() => dm.Batch.CurBatch.CompleteQty == 5);
+            Assert.Equal(5, DbManager.Batch.GetByList().Single().CompleteQty);
 
             dm.Batch.StopQtyTracking();
             dm.WriteItemValue("ns=3;s=MAIN_DBQTY_P02", (short)6);
