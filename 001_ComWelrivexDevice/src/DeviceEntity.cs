@@ -370,13 +370,10 @@ namespace Com.Welrivex.Device
     }
 
     /// <summary>
-    /// 上面板复合机一组伺服轴
+    /// 上面板复合机一组伺服轴，与玻镁板复合机相同
     /// </summary>
-    public class TopFhjCompentAxis
+    public class TopFhjCompentAxis : TBmCompentAxis
     {
-        public SfAxisStateEntity TravelAxis { get; } = new SfAxisStateEntity();
-        public SfAxisStateEntity LeftAxis { get; } = new SfAxisStateEntity();
-        public SfAxisStateEntity TurnAxis { get; } = new SfAxisStateEntity();
     }
 
     /// <summary>

@@ -69,6 +69,10 @@ namespace Program.Tests
             Assert.Equal(Names(PlcItemGtHelper.PlcItemList, PlcItemMainHelper.PlcItemList, PlcItemMainHelper.DB_QtyItemList,
                 PlcItemYmHelper.PlcItemList, PlcItemYm2Helper.PlcItemList, PlcItemMainHelper.YmItemList), items.Keys.OrderBy(x => x).ToArray());
             Assert.Equal("ns=3;s=YM_ST_P49", items["YM_ST_P49"]);
+            // 各处理类判断的 818 个项都在某个列表中
+            Assert.Equal(818, Names(PlcItemGtHelper.PlcItemList, PlcItemMdHelper.PlcItemList, PlcItemTopFhjHelper.PlcItemList, PlcItemTBmFhjHelper.PlcItemList,
+                PlcItemMainBBmHelper.PlcItemList, PlcItemMainHelper.PlcItemList, PlcItemMainHelper.DB_QtyItemList, PlcItemMainHelper.TBmItemList,
+                PlcItemMainHelper.YmItemList, PlcItemYm2Helper.PlcItemList, PlcItemYmHelper.PlcItemList).Distinct().Count());
 
             dm = UsePosition(EmSysPosition.TOP);
             dm.InitOpClinet();
