@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Com.ControlEx;
 using Com.Welrivex.Db;
 using Com.Welrivex.Service;
@@ -118,11 +119,7 @@ namespace Com.Welrivex.View
         /// </summary>
         public static void Reset(BatchEditControls c)
         {
-            foreach (var box in new[] { c.Count, c.Length, c.Width, c.Height, c.Ym1, c.Ym2, c.Ym3 })
-            {
-                box.Text = string.Empty;
-            }
-            foreach (var box in Materials(c))
+            foreach (var box in Materials(c).Concat(new[] { c.Count, c.Length, c.Width, c.Height, c.Ym1, c.Ym2, c.Ym3 }))
             {
                 box.Text = string.Empty;
             }

@@ -118,6 +118,7 @@ namespace Program.Tests
             Assert.Equal(batch.Id, Com.Welrivex.Device.DeviceManager.Instance.Batch.CurBatch.Id);
             Assert.Equal(("成功", "生产任务创建成功"), _messages.Single());
             Assert.False(_form.Visible);
+            Assert.Equal(-1, Get<ComboBoxEx>(_form, "cbxP2_M").SelectedIndex);
         }
 
         [Fact]
