@@ -147,7 +147,7 @@ namespace Com.Welrivex.Device
             "TBM_CW_LEFT05_Position", "TBM_CW_LEFT06_InSync", "TBM_CW_Travel01_Enable", "TBM_CW_Travel02_Error",
             "TBM_CW_Travel03_HomeDone", "TBM_CW_Travel04_Ready", "TBM_CW_Travel05_Position", "TBM_CW_Travel06_InSync",
             "TBM_CW_Turn01_Enable", "TBM_CW_Turn02_Error", "TBM_CW_Turn03_HomeDone", "TBM_CW_Turn04_Ready",
-            "TBM_CW_Turn05_Position", "TBM_CW_Turnl06_InSync", "TBM_CE_LEFT01_Enable", "TBM_CE_LEFT02_Error",
+            "TBM_CW_Turn05_Position", "TBM_CW_Turn06_InSync", "TBM_CE_LEFT01_Enable", "TBM_CE_LEFT02_Error",
             "TBM_CE_LEFT03_HomeDone", "TBM_CE_LEFT04_Ready", "TBM_CE_LEFT05_Position", "TBM_CE_Travel01_Enable",
             "TBM_CE_Travel02_Error", "TBM_CE_Travel03_HomeDone", "TBM_CE_Travel04_Ready", "TBM_CE_Travel05_Position",
             "TBM_CE_Turn01_Enable", "TBM_CE_Turn02_Error", "TBM_CE_Turn03_HomeDone", "TBM_CE_Turn04_Ready",

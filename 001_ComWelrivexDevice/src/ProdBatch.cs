@@ -93,12 +93,15 @@ namespace Com.Welrivex.Device
                 Value = string.Empty
             };
 
-            if (CurBatch == null)
+            // Read CurBatch once, as UpdateCompleteQty does, so that RefreshData on another thread
+            // cannot set it to null while the text is being drawn.
+            var batch = CurBatch;
+            if (batch == null)
             {
                 return frm;
             }
 
-            var con = CurBatch.GetContnet();
+            var con = batch.GetContnet();
 
             switch (filedCode)
             {
@@ -106,32 +109,32 @@ namespace Com.Welrivex.Device
                     {
                         // The produced count comes from DeviceManager.Instance.Main, not from this
                         // batch's CompleteQty.
-                        frm.Value = string.Format("生产数量：{0} / {1}", DeviceManager.Instance.Main.DbQty.P02, CurBatch.ProductCount);
+                        frm.Value = string.Format("生产数量：{0} / {1}", DeviceManager.Instance.Main.DbQty.P02, batch.ProductCount);
                         frm.IsShow = true;
                         break;
                     }
                 case "Prb02_Length":
                     {
-                        frm.Value = string.Format("产品长度：{0} mm", CurBatch.ProductLength);
+                        frm.Value = string.Format("产品长度：{0} mm", batch.ProductLength);
                         frm.IsShow = true;
                         break;
                     }
                 case "Prb03_Width":
                     {
-                        frm.Value = string.Format("产品宽度：{0} mm", CurBatch.ProductWidth);
+                        frm.Value = string.Format("产品宽度：{0} mm", batch.ProductWidth);
                         frm.IsShow = true;
                         break;
                     }
                 case "Prb04_Height":
                     {
-                        frm.Value = string.Format("产品厚度：{0} mm", CurBatch.ProductHeight);
+                        frm.Value = string.Format("产品厚度：{0} mm", batch.ProductHeight);
                         frm.IsShow = true;
                         break;
                     }
                 case "Prb05_MaleFlag":
                     {
                         // Any MaleFlag other than 1 is shown as 凹类型.
-                        string res = CurBatch.MaleFlag == 1 ? "凸类型" : "凹类型";
+                        string res = batch.MaleFlag == 1 ? "凸类型" : "凹类型";
                         frm.Value = "边框类型：" + res;
                         frm.IsShow = true;
                         break;
@@ -170,11 +173,11 @@ namespace Com.Welrivex.Device
                     {
                         string res;
                         // Any State other than 0 or 1 is shown as 完成.
-                        if (CurBatch.State == 0)
+                        if (batch.State == 0)
                         {
                             res = "待生产";
                         }
-                        else if (CurBatch.State == 1)
+                        else if (batch.State == 1)
                         {
                             res = "生产中";
                         }
@@ -189,19 +192,19 @@ namespace Com.Welrivex.Device
                     }
                 case "Prb11_CreateTime":
                     {
-                        frm.Value = "创建时间：" + CurBatch.CreateTime;
+                        frm.Value = "创建时间：" + batch.CreateTime;
                         frm.IsShow = true;
                         break;
                     }
                 case "Prb12_BeginTime":
                     {
-                        frm.Value = "开始时间：" + CurBatch.BeginTime;
+                        frm.Value = "开始时间：" + batch.BeginTime;
                         frm.IsShow = true;
                         break;
                     }
                 case "Prb13_EndTime":
                     {
-                        frm.Value = "完成时间：" + CurBatch.EndTime;
+                        frm.Value = "完成时间：" + batch.EndTime;
                         frm.IsShow = true;
                         break;
                     }

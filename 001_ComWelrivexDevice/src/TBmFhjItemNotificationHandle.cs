@@ -404,7 +404,7 @@ namespace Com.Welrivex.Device
                 case "TBM_CW_Turn05_Position":
                     _tBmFhj.TurnAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
-                case "TBM_CW_Turnl06_InSync":
+                case "TBM_CW_Turn06_InSync":
                     _tBmFhj.TurnAxis.P06_InSync = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
             }

@@ -75,8 +75,9 @@ namespace Program.Tests
             WriteArray(dm, "TBM_Axis_Err_Array", Enumerable.Range(0, 32).Select(i => i == 31).ToArray());
             Write(dm, "TBM_SF_C_P01_JogVelocity", 9.5);
             Write(dm, "MAIN_TOP_R_26_OUT", true);
+            Write(dm, "TBM_CW_Turn06_InSync", true);
             WaitFor(() => dm.TBmFhj.Para.CWM.P02 && dm.TBmFhj.P01_Emergency && dm.TBmFhj.ErrorArray[31]);
-            WaitFor(() => dm.TBmFhj.Para.Turn.P01_JogVelocity == 9.5 && dm.TBmFhj.MainGt.R_26);
+            WaitFor(() => dm.TBmFhj.Para.Turn.P01_JogVelocity == 9.5 && dm.TBmFhj.MainGt.R_26 && dm.TBmFhj.CwSf.TurnAxis.P06_InSync);
         }
 
         [Fact]
