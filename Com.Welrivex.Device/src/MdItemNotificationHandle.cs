@@ -121,10 +121,10 @@ namespace Com.Welrivex.Device
                     com.C14_AllowAuto = Com.TcPLC_UA.OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MD_C15_HeightSelect":
-                    com.C15_HeightSelect = (double)Com.TcPLC_UA.OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    com.C15_HeightSelect = Com.TcPLC_UA.OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "MD_C16_HeightAdd":
-                    com.C16_HeightAdd = (double)Com.TcPLC_UA.OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    com.C16_HeightAdd = Com.TcPLC_UA.OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "MD_C18_TotalCount":
                     // Counts and the single/double selector are read as 16-bit signed values, so

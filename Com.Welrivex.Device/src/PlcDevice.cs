@@ -48,7 +48,6 @@ namespace Com.Welrivex.Device
         {
             // A device without a status list skips the status query.
             if (StatusList == null) return;
-            var len = StatusList.Count;
         }
     }
 }

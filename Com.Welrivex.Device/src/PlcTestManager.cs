@@ -181,7 +181,7 @@ namespace Com.Welrivex.Device
                                 await System.Threading.Tasks.Task.Delay(3000);
                                 // A new request is raised only while SlFinishId is below _maxSlId;
                                 // for example 499 requests again, 500 stops the cycle.
-                                d.SL.SlRequestFlag = d.SL.SlFinishId >= _maxSlId ? false : true;
+                                d.SL.SlRequestFlag = d.SL.SlFinishId < _maxSlId;
                             }
                             else
                             {
@@ -222,7 +222,7 @@ namespace Com.Welrivex.Device
                                 d.Cap.CapRequestFlag = false;
                                 await System.Threading.Tasks.Task.Delay(1000);
                                 // CapFinishId is compared against the same _maxSlId limit of 500.
-                                d.Cap.CapRequestFlag = d.Cap.CapFinishId >= _maxSlId ? false : true;
+                                d.Cap.CapRequestFlag = d.Cap.CapFinishId < _maxSlId;
                             }
                             else
                             {

@@ -76,8 +76,7 @@ namespace Com.Welrivex.Device
             // The device is read from DeviceManager on each call, so every notification writes to
             // whatever instance is current at that moment.
             TBmFhjDevice _tBmFhj = DeviceManager.Instance.TBmFhj;
-            var name= entity.Name;
-            switch (name)
+            switch (entity.Name)
             {
 
                 // Work step values P01 to P04 are converted to short.
@@ -167,8 +166,7 @@ namespace Com.Welrivex.Device
         private static void doSfHandle(ItemNotificationEntity entity)
         {
             TBmCompentParam  _tBmFhj = DeviceManager.Instance.TBmFhj.Para;
-            var name = entity.Name;
-            switch (name)
+            switch (entity.Name)
             {
 
 
@@ -243,8 +241,7 @@ namespace Com.Welrivex.Device
         private static void doOtherHandle(ItemNotificationEntity entity)
         {
             TBmFhjDevice  _tBmFhj = DeviceManager.Instance.TBmFhj;
-            var name = entity.Name;
-            switch (name)
+            switch (entity.Name)
             {
                 case "TBM_CWM_C01":
                     _tBmFhj.Para.CWM.P01 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
@@ -268,8 +265,7 @@ namespace Com.Welrivex.Device
         private static void doAxisHandle(ItemNotificationEntity entity)
         {
             TBmFhjDevice _tBmFhj = DeviceManager.Instance.TBmFhj;
-            var name = entity.Name;
-            switch (name)
+            switch (entity.Name)
             {
 
                 // Values are copied element by element into the model's existing array, so the
@@ -347,11 +343,10 @@ namespace Com.Welrivex.Device
         private static void doCwHandle(ItemNotificationEntity entity)
         {
             TBmCompentAxis  _tBmFhj = DeviceManager.Instance.TBmFhj.CwSf;
-            var name = entity.Name;
             // Case labels are compared exactly and case-sensitively with entity.Name. A label must
             // match the controller's item name character for character, or that item is silently
             // ignored.
-            switch (name)
+            switch (entity.Name)
             {
                 case "TBM_CW_LEFT01_Enable":
                     _tBmFhj.LeftAxis.P01_Enable = OpcUaHelper.DataValueConvert<bool>(entity.Value);
@@ -417,8 +412,7 @@ namespace Com.Welrivex.Device
         private static void doCeHandle(ItemNotificationEntity entity)
         {
             TBmCompentAxis _tBmFhj = DeviceManager.Instance.TBmFhj.CeSf;
-            var name = entity.Name;
-            switch (name)
+            switch (entity.Name)
             {
                 case "TBM_CE_LEFT01_Enable":
                     _tBmFhj.LeftAxis.P01_Enable = OpcUaHelper.DataValueConvert<bool>(entity.Value);
