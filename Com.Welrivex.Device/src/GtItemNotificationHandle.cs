@@ -21,7 +21,7 @@ namespace Com.Welrivex.Device
             {
                 // A positional alias of the shared station list. Element i receives element i of
                 // each array signal below.
-                var SeatOrDivert = DeviceManager.Instance.GtList;
+                var gtList = DeviceManager.Instance.GtList;
                 switch (entity.Name)
                 {
                     case "Main_GT_P_FaultArray":
@@ -30,44 +30,44 @@ namespace Com.Welrivex.Device
                         // ignored. If the array is shorter than the list, indexing throws partway
                         // through. Stations before that point keep the new values and the rest
                         // keep the old ones, then the catch logs it.
-                        for (int i = 0; i < SeatOrDivert.Count; i++)
+                        for (int i = 0; i < gtList.Count; i++)
                         {
-                            SeatOrDivert[i].IsFault = Main_GT_P_FaultArray[i];
+                            gtList[i].IsFault = Main_GT_P_FaultArray[i];
                         }
                         break;
 
                     case "Main_GT_P_RunArray":
                         bool[] Main_GT_P_RunArray = OpcUaHelper.DataValueConvertToArray<bool>(entity.Value);
-                        for (int i = 0; i < SeatOrDivert.Count; i++)
+                        for (int i = 0; i < gtList.Count; i++)
                         {
-                            SeatOrDivert[i].IsRun = Main_GT_P_RunArray[i];
+                            gtList[i].IsRun = Main_GT_P_RunArray[i];
                         }
                         break;
                     case "Main_GT_P_HaveGoodsArray":
                         bool[] Main_GT_P_HaveGoodsArray = OpcUaHelper.DataValueConvertToArray<bool>(entity.Value);
-                        for (int i = 0; i < SeatOrDivert.Count; i++)
+                        for (int i = 0; i < gtList.Count; i++)
                         {
-                            SeatOrDivert[i].HaveGoods = Main_GT_P_HaveGoodsArray[i];
+                            gtList[i].HaveGoods = Main_GT_P_HaveGoodsArray[i];
                         }
                         break;
                     // Single reflection signals map to list index number minus one: Reflection_1
                     // goes to [0] and Reflection_31 goes to [30]. If the list is shorter than that
                     // index, the write throws and is logged.
                     case "Main_GT_P_Reflection_1":
-                        SeatOrDivert[0].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[0].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_2":
-                        SeatOrDivert[1].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[1].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_3":
-                        SeatOrDivert[2].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[2].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_4":
-                        SeatOrDivert[3].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[3].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     // Index 4 is never written by this method. Reflection_6_1 goes to [5].
                     case "Main_GT_P_Reflection_6_1":
-                        SeatOrDivert[5].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[5].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     // The second signal of station 6 goes to MainBBm, not to the station list.
                     // While MainBBm is null the value is dropped and not queued.
@@ -77,45 +77,45 @@ namespace Com.Welrivex.Device
                         break;
 
                     case "Main_GT_P_Reflection_7":
-                        SeatOrDivert[6].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[6].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_8":
-                        SeatOrDivert[7].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[7].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_9":
-                        SeatOrDivert[8].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[8].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_10":
-                        SeatOrDivert[9].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[9].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_11":
-                        SeatOrDivert[10].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[10].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_12":
-                        SeatOrDivert[11].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[11].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_13":
-                        SeatOrDivert[12].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[12].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_14":
-                        SeatOrDivert[13].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[13].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_15":
-                        SeatOrDivert[14].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[14].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_16":
-                        SeatOrDivert[15].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[15].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_17":
-                        SeatOrDivert[16].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[16].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_18":
-                        SeatOrDivert[17].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[17].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     // For stations 19 and 20, the _I signal goes to the station list and the _O
                     // signal goes to Ym.MainGt. For station 26, only the _I signal is handled.
                     case "Main_GT_P_Reflection_19_I":
-                        SeatOrDivert[18].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[18].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_19_O":
                         // While Ym is null the value is dropped.
@@ -123,7 +123,7 @@ namespace Com.Welrivex.Device
                             DeviceManager.Instance.Ym.MainGt.R_19_OUT = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_20_I":
-                        SeatOrDivert[19].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[19].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_20_O":
                         if (DeviceManager.Instance.Ym != null)
@@ -131,37 +131,37 @@ namespace Com.Welrivex.Device
                         break;
 
                     case "Main_GT_P_Reflection_21":
-                        SeatOrDivert[20].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[20].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_22":
-                        SeatOrDivert[21].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[21].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_23":
-                        SeatOrDivert[22].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[22].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_24":
-                        SeatOrDivert[23].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[23].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_25":
-                        SeatOrDivert[24].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[24].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_26_I":
-                        SeatOrDivert[25].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[25].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_27":
-                        SeatOrDivert[26].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[26].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_28":
-                        SeatOrDivert[27].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[27].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_29":
-                        SeatOrDivert[28].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[28].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_30":
-                        SeatOrDivert[29].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[29].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     case "Main_GT_P_Reflection_31":
-                        SeatOrDivert[30].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                        gtList[30].IsReflection = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                         break;
                     default:
                         break;

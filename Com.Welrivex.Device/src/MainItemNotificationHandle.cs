@@ -384,109 +384,109 @@ namespace Com.Welrivex.Device
             // Copies wrapping machine items into the MainBBm device. Each field suffix groups the
             // items, and the types vary: mostly bool, with Int16 for P17 and P28 and double for
             // P24 and P25.
-            MainBBmDevice sdi = DeviceManager.Instance.MainBBm;
+            MainBBmDevice mainBBm = DeviceManager.Instance.MainBBm;
             switch (entity.Name)
             {
                 case "MAIN_BBM_P_ProductCount":
                     // This product count goes to the wrapping machine only and never reaches the
                     // batch. Only MAIN_DBQTY_P02 updates the batch.
-                    sdi.P_ProductCount = OpcUaHelper.DataValueConvert<Int16>(entity.Value);
+                    mainBBm.P_ProductCount = OpcUaHelper.DataValueConvert<Int16>(entity.Value);
                     break;
 
                 case "MAIN_BBM_P01":
-                    sdi.P01_LJ1 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P01_LJ1 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P02":
-                    sdi.P02_LJ1 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P02_LJ1 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P03":
-                    sdi.P03_LJ1 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P03_LJ1 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P04":
-                    sdi.P04_LJ1 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P04_LJ1 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P05":
-                    sdi.P05_LJ2 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P05_LJ2 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P06":
-                    sdi.P06_LJ2 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P06_LJ2 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P07":
-                    sdi.P07_LJ2 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P07_LJ2 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P08":
-                    sdi.P08_LJ2 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P08_LJ2 = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P09":
-                    sdi.P09_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P09_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P10":
-                    sdi.P10_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P10_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P11":
-                    sdi.P11_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P11_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P12":
-                    sdi.P12_JXQ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P12_JXQ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P13":
-                    sdi.P13_JXQ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P13_JXQ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P14":
-                    sdi.P14_JXQ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P14_JXQ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P15":
-                    sdi.P15_JXQ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P15_JXQ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P16":
                     // The stop flag is stored inverted.
-                    sdi.P16_Stop = !OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P16_Stop = !OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P17":
-                    sdi.P17_CXJ = OpcUaHelper.DataValueConvert<Int16>(entity.Value);
+                    mainBBm.P17_CXJ = OpcUaHelper.DataValueConvert<Int16>(entity.Value);
                     break;
                 case "MAIN_BBM_P18":
-                    sdi.P18_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P18_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P19":
-                    sdi.P19_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P19_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P20":
-                    sdi.P20_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P20_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P21":
-                    sdi.P21_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P21_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P22":
-                    sdi.P22_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P22_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P23":
-                    sdi.P23_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P23_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P24":
-                    sdi.P24_CXJ = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    mainBBm.P24_CXJ = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "MAIN_BBM_P25":
-                    sdi.P25_CXJ = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    mainBBm.P25_CXJ = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "MAIN_BBM_P26":
-                    sdi.P26_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P26_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P27":
-                    sdi.P27_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P27_CXJ = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "MAIN_BBM_P28":
-                    sdi.P28_CXJ = OpcUaHelper.DataValueConvert<Int16>(entity.Value);
+                    mainBBm.P28_CXJ = OpcUaHelper.DataValueConvert<Int16>(entity.Value);
                     break;
                 case "MAIN_BBM_JT_LJ":
                     // Inverted on storage, the same as the other JT items.
-                    sdi.JT_LJ = !OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.JT_LJ = !OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 // This name contains "DBQTY" but reaches this method, not doDbQtyHandle, because
                 // it starts with "MAIN_BBM". It sets the wrapping machine's own P53_BM and leaves
                 // DbQty.P53 unchanged.
                 case "MAIN_BBM_DBQTY_P53":
-                    sdi.P53_BM = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    mainBBm.P53_BM = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 default:
                     break;

@@ -720,13 +720,13 @@ namespace Com.Welrivex.Device
                 case "MD_E01_Array":
                     {
                         bool[] dataAry = DeviceManager.Instance.Md.ErrorList;
-                        bool[] phAry = Com.TcPLC_UA.OpcUaHelper.DataValueConvertToArray<bool>(entity.Value);
+                        bool[] values = Com.TcPLC_UA.OpcUaHelper.DataValueConvertToArray<bool>(entity.Value);
                         for (int i = 0; i < dataAry.Length; i++)
                         {
                             // For example, with a 32-entry ErrorList and 40 incoming values, the
                             // first 32 are copied. With 20 incoming values, elements 0–19 are
                             // copied before the exception.
-                            dataAry[i] = phAry[i];
+                            dataAry[i] = values[i];
                         }
                     }
                     break;

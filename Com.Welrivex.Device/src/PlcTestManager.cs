@@ -124,7 +124,7 @@ namespace Com.Welrivex.Device
                     {
                         // Each handshake node is answered on a background task, so the write
                         // returns at once while the delay stands in for controller time.
-                        async System.Threading.Tasks.Task test()
+                        async System.Threading.Tasks.Task simulate()
                         {
                             var b = Convert.ToBoolean(data);
                             d.SL.SlWriteCapRequestAction = b;
@@ -144,12 +144,12 @@ namespace Com.Welrivex.Device
                                 d.SL.SlCapRequsetFlag = true;
                             }
                         };
-                        System.Threading.Tasks.Task.Factory.StartNew(test);
+                        System.Threading.Tasks.Task.Factory.StartNew(simulate);
                     }
                     break;
                 case "BMM_SL04_WriteRequestAction":
                     {
-                        async System.Threading.Tasks.Task test()
+                        async System.Threading.Tasks.Task simulate()
                         {
                             var b = Convert.ToBoolean(data);
                             d.SL.SlWriteRequestAction = b;
@@ -166,12 +166,12 @@ namespace Com.Welrivex.Device
                                 d.SL.SlFinishFlag = false;
                             }
                         };
-                        System.Threading.Tasks.Task.Factory.StartNew(test);
+                        System.Threading.Tasks.Task.Factory.StartNew(simulate);
                     }
                     break;
                 case "BMM_SL05_WriteFinishAction":
                     {
-                        async System.Threading.Tasks.Task test()
+                        async System.Threading.Tasks.Task simulate()
                         {
                             var b = Convert.ToBoolean(data);
                             d.SL.SlWriteFinishAction = b;
@@ -188,12 +188,12 @@ namespace Com.Welrivex.Device
                                 d.SL.SlRequestFlag = false;
                             }
                         };
-                        System.Threading.Tasks.Task.Factory.StartNew(test);
+                        System.Threading.Tasks.Task.Factory.StartNew(simulate);
                     }
                     break;
                 case "BMM_Cap04_WriteRequestAction":
                     {
-                        async System.Threading.Tasks.Task test()
+                        async System.Threading.Tasks.Task simulate()
                         {
                             var b = Convert.ToBoolean(data);
                             d.Cap.CapWriteRequestAction = b;
@@ -208,12 +208,12 @@ namespace Com.Welrivex.Device
                                 d.Cap.CapFinishFlag = false;
                             }
                         };
-                        System.Threading.Tasks.Task.Factory.StartNew(test);
+                        System.Threading.Tasks.Task.Factory.StartNew(simulate);
                     }
                     break;
                 case "BMM_Cap05_WriteFinishAction":
                     {
-                        async System.Threading.Tasks.Task test()
+                        async System.Threading.Tasks.Task simulate()
                         {
                             var b = Convert.ToBoolean(data);
                             d.Cap.CapWriteFinishAction = b;
@@ -229,7 +229,7 @@ namespace Com.Welrivex.Device
                                 d.Cap.CapRequestFlag = false;
                             }
                         };
-                        System.Threading.Tasks.Task.Factory.StartNew(test);
+                        System.Threading.Tasks.Task.Factory.StartNew(simulate);
                     }
                     break;
                 case "BMM_Cap06_W_ID":

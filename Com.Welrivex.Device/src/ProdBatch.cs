@@ -86,7 +86,7 @@ namespace Com.Welrivex.Device
         public override DrawFiledVm GetDarwFiledResult(string filedCode)
         {
             // Returned hidden and empty when there is no batch or filedCode matches no case.
-            DrawFiledVm frm = new DrawFiledVm()
+            DrawFiledVm vm = new DrawFiledVm()
             {
                 Code = filedCode,
                 IsShow = false,
@@ -98,10 +98,10 @@ namespace Com.Welrivex.Device
             var batch = CurBatch;
             if (batch == null)
             {
-                return frm;
+                return vm;
             }
 
-            var con = batch.GetContnet();
+            var content = batch.GetContnet();
 
             switch (filedCode)
             {
@@ -109,64 +109,64 @@ namespace Com.Welrivex.Device
                     {
                         // The produced count comes from DeviceManager.Instance.Main, not from this
                         // batch's CompleteQty.
-                        frm.Value = string.Format("生产数量：{0} / {1}", DeviceManager.Instance.Main.DbQty.P02, batch.ProductCount);
-                        frm.IsShow = true;
+                        vm.Value = string.Format("生产数量：{0} / {1}", DeviceManager.Instance.Main.DbQty.P02, batch.ProductCount);
+                        vm.IsShow = true;
                         break;
                     }
                 case "Prb02_Length":
                     {
-                        frm.Value = string.Format("产品长度：{0} mm", batch.ProductLength);
-                        frm.IsShow = true;
+                        vm.Value = string.Format("产品长度：{0} mm", batch.ProductLength);
+                        vm.IsShow = true;
                         break;
                     }
                 case "Prb03_Width":
                     {
-                        frm.Value = string.Format("产品宽度：{0} mm", batch.ProductWidth);
-                        frm.IsShow = true;
+                        vm.Value = string.Format("产品宽度：{0} mm", batch.ProductWidth);
+                        vm.IsShow = true;
                         break;
                     }
                 case "Prb04_Height":
                     {
-                        frm.Value = string.Format("产品厚度：{0} mm", batch.ProductHeight);
-                        frm.IsShow = true;
+                        vm.Value = string.Format("产品厚度：{0} mm", batch.ProductHeight);
+                        vm.IsShow = true;
                         break;
                     }
                 case "Prb05_MaleFlag":
                     {
                         // Any MaleFlag other than 1 is shown as 凹类型.
                         string res = batch.MaleFlag == 1 ? "凸类型" : "凹类型";
-                        frm.Value = "边框类型：" + res;
-                        frm.IsShow = true;
+                        vm.Value = "边框类型：" + res;
+                        vm.IsShow = true;
                         break;
                     }
                 case "Prb06_BbmFlag":
                     {
                         // Any value other than 1 is shown as 不开启; the same holds for the other
                         // branch-line flags.
-                        string res = con.UseBBmFlag == 1 ? "开启" : "不开启";
-                        frm.Value = "底玻镁支线：" + res;
-                        frm.IsShow = true;
+                        string res = content.UseBBmFlag == 1 ? "开启" : "不开启";
+                        vm.Value = "底玻镁支线：" + res;
+                        vm.IsShow = true;
                         break;
                     }
                 case "Prb07_YmFlag":
                     {
-                        string res = con.UseYmFlag == 1 ? "开启" : "不开启";
-                        frm.Value = "岩棉支线：" + res;
-                        frm.IsShow = true;
+                        string res = content.UseYmFlag == 1 ? "开启" : "不开启";
+                        vm.Value = "岩棉支线：" + res;
+                        vm.IsShow = true;
                         break;
                     }
                 case "Prb08_TopFlag":
                     {
-                        string res = con.UseTopFlag == 1 ? "开启" : "不开启";
-                        frm.Value = "上面板支线：" + res;
-                        frm.IsShow = true;
+                        string res = content.UseTopFlag == 1 ? "开启" : "不开启";
+                        vm.Value = "上面板支线：" + res;
+                        vm.IsShow = true;
                         break;
                     }
                 case "Prb09_TbmFlag":
                     {
-                        string res = con.UseTBmFlag == 1 ? "开启" : "不开启";
-                        frm.Value = "面玻镁支线：" + res;
-                        frm.IsShow = true;
+                        string res = content.UseTBmFlag == 1 ? "开启" : "不开启";
+                        vm.Value = "面玻镁支线：" + res;
+                        vm.IsShow = true;
                         break;
                     }
                 case "Prb10_StateFlag":
@@ -186,31 +186,31 @@ namespace Com.Welrivex.Device
                             res = "完成";
                         }
 
-                        frm.Value = "生产状态：" + res;
-                        frm.IsShow = true;
+                        vm.Value = "生产状态：" + res;
+                        vm.IsShow = true;
                         break;
                     }
                 case "Prb11_CreateTime":
                     {
-                        frm.Value = "创建时间：" + batch.CreateTime;
-                        frm.IsShow = true;
+                        vm.Value = "创建时间：" + batch.CreateTime;
+                        vm.IsShow = true;
                         break;
                     }
                 case "Prb12_BeginTime":
                     {
-                        frm.Value = "开始时间：" + batch.BeginTime;
-                        frm.IsShow = true;
+                        vm.Value = "开始时间：" + batch.BeginTime;
+                        vm.IsShow = true;
                         break;
                     }
                 case "Prb13_EndTime":
                     {
-                        frm.Value = "完成时间：" + batch.EndTime;
-                        frm.IsShow = true;
+                        vm.Value = "完成时间：" + batch.EndTime;
+                        vm.IsShow = true;
                         break;
                     }
             }
 
-            return frm;
+            return vm;
         }
     }
 

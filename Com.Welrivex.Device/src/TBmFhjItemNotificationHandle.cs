@@ -165,70 +165,70 @@ namespace Com.Welrivex.Device
         /// </summary>
         private static void doSfHandle(ItemNotificationEntity entity)
         {
-            TBmCompentParam  _tBmFhj = DeviceManager.Instance.TBmFhj.Para;
+            TBmCompentParam  para = DeviceManager.Instance.TBmFhj.Para;
             switch (entity.Name)
             {
 
 
                 // The "L" code maps to Lift.
                 case "TBM_SF_L_P01_JogVelocity":
-                    _tBmFhj.Lift.P01_JogVelocity = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Lift.P01_JogVelocity = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_SF_L_P02_JogACC":
-                    _tBmFhj.Lift.P02_JogACC = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Lift.P02_JogACC = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_SF_L_P03_JogDEC":
-                    _tBmFhj.Lift.P03_JogDEC = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Lift.P03_JogDEC = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_SF_L_P04_AbsVelocity":
-                    _tBmFhj.Lift.P04_AbsVelocity = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Lift.P04_AbsVelocity = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_SF_L_P05_AbsACC":
-                    _tBmFhj.Lift.P05_AbsACC = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Lift.P05_AbsACC = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_SF_L_P06_AbsDEC":
-                    _tBmFhj.Lift.P06_AbsDEC = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Lift.P06_AbsDEC = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
 
                 // The "T" code maps to Travel.
                 case "TBM_SF_T_P01_JogVelocity":
-                    _tBmFhj.Travel.P01_JogVelocity = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Travel.P01_JogVelocity = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_SF_T_P02_JogACC":
-                    _tBmFhj.Travel.P02_JogACC = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Travel.P02_JogACC = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_SF_T_P03_JogDEC":
-                    _tBmFhj.Travel.P03_JogDEC = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Travel.P03_JogDEC = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_SF_T_P04_AbsVelocity":
-                    _tBmFhj.Travel.P04_AbsVelocity = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Travel.P04_AbsVelocity = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_SF_T_P05_AbsACC":
-                    _tBmFhj.Travel.P05_AbsACC = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Travel.P05_AbsACC = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_SF_T_P06_AbsDEC":
-                    _tBmFhj.Travel.P06_AbsDEC = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Travel.P06_AbsDEC = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
 
 
                 // The "C" code in these names maps to Turn, not to a separate drive.
                 case "TBM_SF_C_P01_JogVelocity":
-                    _tBmFhj.Turn.P01_JogVelocity = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Turn.P01_JogVelocity = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_SF_C_P02_JogACC":
-                    _tBmFhj.Turn.P02_JogACC = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Turn.P02_JogACC = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_SF_C_P03_JogDEC":
-                    _tBmFhj.Turn.P03_JogDEC = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Turn.P03_JogDEC = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_SF_C_P04_AbsVelocity":
-                    _tBmFhj.Turn.P04_AbsVelocity = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Turn.P04_AbsVelocity = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_SF_C_P05_AbsACC":
-                    _tBmFhj.Turn.P05_AbsACC = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Turn.P05_AbsACC = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_SF_C_P06_AbsDEC":
-                    _tBmFhj.Turn.P06_AbsDEC = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    para.Turn.P06_AbsDEC = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
 
             }
@@ -273,31 +273,31 @@ namespace Com.Welrivex.Device
                 // incoming elements are dropped. If fewer arrive, indexing throws partway, and the
                 // elements already copied stay overwritten while the rest keep their old values.
                 case "TBM_Axis_Valve_P01_Array":
-                    var p011 = OpcUaHelper.DataValueConvertToArray<bool>(entity.Value);
+                    var p01 = OpcUaHelper.DataValueConvertToArray<bool>(entity.Value);
                     for (int i = 0; i < _tBmFhj.Valve.P01_Array.Length; i++)
                     {
-                        _tBmFhj.Valve.P01_Array[i] = p011[i];
+                        _tBmFhj.Valve.P01_Array[i] = p01[i];
                     }
                     break;
                 case "TBM_Axis_Valve_P02_Array":
-                    var p021 = OpcUaHelper.DataValueConvertToArray<bool>(entity.Value);
+                    var p02 = OpcUaHelper.DataValueConvertToArray<bool>(entity.Value);
                     for (int i = 0; i < _tBmFhj.Valve.P02_Array.Length; i++)
                     {
-                        _tBmFhj.Valve.P02_Array[i] = p021[i];
+                        _tBmFhj.Valve.P02_Array[i] = p02[i];
                     }
                     break;
                 case "TBM_Axis_Valve_P03_Array":
-                    var p031 = OpcUaHelper.DataValueConvertToArray<bool>(entity.Value);
+                    var p03 = OpcUaHelper.DataValueConvertToArray<bool>(entity.Value);
                     for (int i = 0; i < _tBmFhj.Valve.P03_Array.Length; i++)
                     {
-                        _tBmFhj.Valve.P03_Array[i] = p031[i];
+                        _tBmFhj.Valve.P03_Array[i] = p03[i];
                     }
                     break;
                 case "TBM_Axis_Valve_P04_Array":
-                    var p041 = OpcUaHelper.DataValueConvertToArray<bool>(entity.Value);
+                    var p04 = OpcUaHelper.DataValueConvertToArray<bool>(entity.Value);
                     for (int i = 0; i < _tBmFhj.Valve.P04_Array.Length; i++)
                     {
-                        _tBmFhj.Valve.P04_Array[i] = p041[i];
+                        _tBmFhj.Valve.P04_Array[i] = p04[i];
                     }
                     break;
                 // Valve settings P05 to P09 are single values converted to short, unlike P01 to
@@ -327,10 +327,10 @@ namespace Com.Welrivex.Device
                 // drives the loop, and a shorter incoming array leaves a partial update before the
                 // exception is logged.
                 case "TBM_Axis_Err_Array":
-                    var falut = OpcUaHelper.DataValueConvertToArray<bool>(entity.Value);
+                    var fault = OpcUaHelper.DataValueConvertToArray<bool>(entity.Value);
                     for (int i = 0; i < _tBmFhj.ErrorArray.Length; i++)
                     {
-                        _tBmFhj.ErrorArray[i] = falut[i];
+                        _tBmFhj.ErrorArray[i] = fault[i];
                     }
                     break;
             }
@@ -342,65 +342,65 @@ namespace Com.Welrivex.Device
         /// </summary>
         private static void doCwHandle(ItemNotificationEntity entity)
         {
-            TBmCompentAxis  _tBmFhj = DeviceManager.Instance.TBmFhj.CwSf;
+            TBmCompentAxis  cwSf = DeviceManager.Instance.TBmFhj.CwSf;
             // Case labels are compared exactly and case-sensitively with entity.Name. A label must
             // match the controller's item name character for character, or that item is silently
             // ignored.
             switch (entity.Name)
             {
                 case "TBM_CW_LEFT01_Enable":
-                    _tBmFhj.LeftAxis.P01_Enable = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    cwSf.LeftAxis.P01_Enable = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CW_LEFT02_Error":
-                    _tBmFhj.LeftAxis.P02_Error = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    cwSf.LeftAxis.P02_Error = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CW_LEFT03_HomeDone":
-                    _tBmFhj.LeftAxis.P03_HomeDone = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    cwSf.LeftAxis.P03_HomeDone = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CW_LEFT04_Ready":
-                    _tBmFhj.LeftAxis.P04_AxisReady = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    cwSf.LeftAxis.P04_AxisReady = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CW_LEFT05_Position":
-                    _tBmFhj.LeftAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    cwSf.LeftAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_CW_LEFT06_InSync":
-                    _tBmFhj.LeftAxis.P06_InSync = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    cwSf.LeftAxis.P06_InSync = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CW_Travel01_Enable":
-                    _tBmFhj.TravelAxis.P01_Enable = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    cwSf.TravelAxis.P01_Enable = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CW_Travel02_Error":
-                    _tBmFhj.TravelAxis.P02_Error = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    cwSf.TravelAxis.P02_Error = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CW_Travel03_HomeDone":
-                    _tBmFhj.TravelAxis.P03_HomeDone = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    cwSf.TravelAxis.P03_HomeDone = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CW_Travel04_Ready":
-                    _tBmFhj.TravelAxis.P04_AxisReady = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    cwSf.TravelAxis.P04_AxisReady = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CW_Travel05_Position":
-                    _tBmFhj.TravelAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    cwSf.TravelAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_CW_Travel06_InSync":
-                    _tBmFhj.TravelAxis.P06_InSync = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    cwSf.TravelAxis.P06_InSync = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CW_Turn01_Enable":
-                    _tBmFhj.TurnAxis.P01_Enable = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    cwSf.TurnAxis.P01_Enable = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CW_Turn02_Error":
-                    _tBmFhj.TurnAxis.P02_Error = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    cwSf.TurnAxis.P02_Error = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CW_Turn03_HomeDone":
-                    _tBmFhj.TurnAxis.P03_HomeDone = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    cwSf.TurnAxis.P03_HomeDone = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CW_Turn04_Ready":
-                    _tBmFhj.TurnAxis.P04_AxisReady = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    cwSf.TurnAxis.P04_AxisReady = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CW_Turn05_Position":
-                    _tBmFhj.TurnAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    cwSf.TurnAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_CW_Turn06_InSync":
-                    _tBmFhj.TurnAxis.P06_InSync = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    cwSf.TurnAxis.P06_InSync = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
             }
         }
@@ -411,53 +411,53 @@ namespace Com.Welrivex.Device
         /// </summary>
         private static void doCeHandle(ItemNotificationEntity entity)
         {
-            TBmCompentAxis _tBmFhj = DeviceManager.Instance.TBmFhj.CeSf;
+            TBmCompentAxis ceSf = DeviceManager.Instance.TBmFhj.CeSf;
             switch (entity.Name)
             {
                 case "TBM_CE_LEFT01_Enable":
-                    _tBmFhj.LeftAxis.P01_Enable = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    ceSf.LeftAxis.P01_Enable = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CE_LEFT02_Error":
-                    _tBmFhj.LeftAxis.P02_Error = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    ceSf.LeftAxis.P02_Error = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CE_LEFT03_HomeDone":
-                    _tBmFhj.LeftAxis.P03_HomeDone = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    ceSf.LeftAxis.P03_HomeDone = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CE_LEFT04_Ready":
-                    _tBmFhj.LeftAxis.P04_AxisReady = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    ceSf.LeftAxis.P04_AxisReady = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CE_LEFT05_Position":
-                    _tBmFhj.LeftAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    ceSf.LeftAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_CE_Travel01_Enable":
-                    _tBmFhj.TravelAxis.P01_Enable = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    ceSf.TravelAxis.P01_Enable = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CE_Travel02_Error":
-                    _tBmFhj.TravelAxis.P02_Error = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    ceSf.TravelAxis.P02_Error = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CE_Travel03_HomeDone":
-                    _tBmFhj.TravelAxis.P03_HomeDone = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    ceSf.TravelAxis.P03_HomeDone = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CE_Travel04_Ready":
-                    _tBmFhj.TravelAxis.P04_AxisReady = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    ceSf.TravelAxis.P04_AxisReady = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CE_Travel05_Position":
-                    _tBmFhj.TravelAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    ceSf.TravelAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
                 case "TBM_CE_Turn01_Enable":
-                    _tBmFhj.TurnAxis.P01_Enable = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    ceSf.TurnAxis.P01_Enable = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CE_Turn02_Error":
-                    _tBmFhj.TurnAxis.P02_Error = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    ceSf.TurnAxis.P02_Error = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CE_Turn03_HomeDone":
-                    _tBmFhj.TurnAxis.P03_HomeDone = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    ceSf.TurnAxis.P03_HomeDone = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CE_Turn04_Ready":
-                    _tBmFhj.TurnAxis.P04_AxisReady = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    ceSf.TurnAxis.P04_AxisReady = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
                 case "TBM_CE_Turn05_Position":
-                    _tBmFhj.TurnAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    ceSf.TurnAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
             }
         }

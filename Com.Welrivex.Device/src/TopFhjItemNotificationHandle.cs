@@ -583,17 +583,17 @@ namespace Com.Welrivex.Device
                     // shorter one throws part-way after updating the leading elements, and
                     // ItemNotificationHandle logs the exception. The other three array cases in
                     // this method follow the same rule.
-                    bool[] south1 = OpcUaHelper.DataValueConvertToArray<Boolean>(entity.Value);
+                    bool[] in1 = OpcUaHelper.DataValueConvertToArray<Boolean>(entity.Value);
                     for (int i = 0; i < topFhj.Input.EastXpSignalArray.Length; i++)
                     {
-                        topFhj.Input.EastXpSignalArray[i] = south1[i];
+                        topFhj.Input.EastXpSignalArray[i] = in1[i];
                     }
                     break;
                 case "TOP_InP_02_Array":
-                    bool[] south2 = OpcUaHelper.DataValueConvertToArray<Boolean>(entity.Value);
+                    bool[] in2 = OpcUaHelper.DataValueConvertToArray<Boolean>(entity.Value);
                     for (int i = 0; i < topFhj.Input.WestXpSignalArray.Length; i++)
                     {
-                        topFhj.Input.WestXpSignalArray[i] = south2[i];
+                        topFhj.Input.WestXpSignalArray[i] = in2[i];
                     }
                     break;
                 case "TOP_InP_03":

@@ -243,10 +243,10 @@ namespace Com.Welrivex.View
             try
             {
 
-                var two = 0;
+                var width = 0;
                 try
                 {
-                    two = int.Parse(txtP4_Width.Text);
+                    width = int.Parse(txtP4_Width.Text);
                 }
                 catch
                 {
@@ -262,7 +262,7 @@ namespace Com.Welrivex.View
                     return;
                 }
 
-                var rule = list.Where(x => two >= x.minWidth && two <= x.maxWidth).FirstOrDefault();
+                var rule = list.Where(x => width >= x.minWidth && width <= x.maxWidth).FirstOrDefault();
                 if (rule == null)
                 {
                     BatchEditHelper.SetMaterialEnabled(_controls, true);
